@@ -67,8 +67,6 @@ namespace Android.Graphics.Drawables
 		{
 			Create ("(I)V", new JValue (color));
 		}
-
-		public int Color => ((android.graphics.drawable.ColorDrawable) Target).color;
 	}
 }
 
@@ -128,11 +126,7 @@ namespace Android.Views
 
 		public int Id { get => J.id; set => J.id = value; }
 
-		public int Left => J.left;
 		public int Top => J.top;
-		public int Right => J.right;
-		public int Bottom => J.bottom;
-		public int Width => J.right - J.left;
 		public int Height => J.getHeight ();
 
 		public void Layout (int l, int t, int r, int b) => J.layout (l, t, r, b);
@@ -141,10 +135,7 @@ namespace Android.Views
 
 		public ViewStates Visibility { get => (ViewStates) J.visibility; set => J.visibility = (int) value; }
 
-		public Drawable Background {
-			get => JavaVM.Peer<Drawable> (J.background);
-			set => J.background = (android.graphics.drawable.Drawable) JavaVM.Target (value);
-		}
+		public Drawable Background => JavaVM.Peer<Drawable> (J.background);
 
 		public bool DispatchTouchEvent (MotionEvent e) => J.dispatchTouchEvent ((android.view.MotionEvent) JavaVM.Target (e));
 	}
@@ -171,7 +162,7 @@ namespace Android.Views
 		internal MotionEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, MetaState metaState) =>
-			JavaVM.Peer<MotionEvent> (new android.view.MotionEvent { downTime = downTime, eventTime = eventTime, action = (int) action, x = x, y = y, metaState = (int) metaState });
+			JavaVM.Peer<MotionEvent> (new android.view.MotionEvent { action = (int) action, x = x, y = y });
 	}
 }
 
@@ -192,10 +183,7 @@ namespace Android.Widget
 
 		public TextView (Context context) : base (context) { }
 
-		public string Text {
-			get => ((android.widget.TextView) Target).text;
-			set => ((android.widget.TextView) Target).text = value;
-		}
+		public string Text => ((android.widget.TextView) Target).text;
 	}
 
 	[Register ("android/widget/ProgressBar", DoNotGenerateAcw = true)]
@@ -222,8 +210,6 @@ namespace Android.Widget
 		protected AbsListView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		protected AbsListView (Context context) : base (context) { }
-
-		public int FirstVisiblePosition => ((android.widget.AbsListView) Target).firstVisiblePosition;
 
 		public void SetSelection (int position) => ((android.widget.AbsListView) Target).firstVisiblePosition = position;
 	}

@@ -183,8 +183,7 @@ namespace android.view
 	{
 		public const int ACTION_DOWN = 0, ACTION_UP = 1, ACTION_MOVE = 2, ACTION_CANCEL = 3;
 
-		public long downTime, eventTime;
-		public int action, metaState;
+		public int action;
 		public float x, y;
 	}
 }

@@ -55,12 +55,6 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => JavaVM.GetObject<T> (handle, transfer);
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => JavaVM.GetObject<T> (handle, transfer);
-
-		public override bool Equals (object obj) => obj is Object other && object.Equals (Target, other.Target);
-
-		public override int GetHashCode () => Target?.GetHashCode () ?? 0;
-
-		public override string ToString () => Target?.ToString ();
 	}
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]

@@ -32,13 +32,11 @@ namespace Android.Runtime
 	{
 		internal bool z;
 		internal int i;
-		internal long j;
 		internal float f;
 		internal IntPtr l;
 
 		public JValue (bool value) : this () { z = value; }
 		public JValue (int value) : this () { i = value; }
-		public JValue (long value) : this () { j = value; }
 		public JValue (float value) : this () { f = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
@@ -49,7 +47,6 @@ namespace Android.Runtime
 			switch (type [0]) {
 			case 'Z': return z;
 			case 'I': return i;
-			case 'J': return j;
 			case 'F': return f;
 			default: return JavaVM.Resolve (l);
 			}
