@@ -122,10 +122,10 @@ namespace java.lang
 			var c = new Class (name, super, super.type);
 			foreach (Type face in managed.GetInterfaces ()) {
 				var register = face.GetCustomAttribute<RegisterAttribute> ();
-				Class java = register == null ? null : forName (register.Name);
-				if (java == null || java.isAssignableFrom (super))
+				Class javaInterface = register == null ? null : forName (register.Name);
+				if (javaInterface == null || javaInterface.isAssignableFrom (super))
 					continue;
-				c.interfaces.Add (java);
+				c.interfaces.Add (javaInterface);
 				foreach (MethodInfo m in face.GetMethods ())
 					c.AddManaged (m.GetCustomAttribute<RegisterAttribute> (), face);
 			}
