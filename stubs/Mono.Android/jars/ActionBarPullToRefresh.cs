@@ -196,10 +196,10 @@ namespace uk.co.senab.actionbarpulltorefresh.library
 			view.background = (Drawable) call (this, "getActionBarBackground", WithContext + "Landroid/graphics/drawable/Drawable;", context);
 			headerText.textAppearance = (int) call (this, "getActionBarTitleStyle", WithContext + "I", context);
 			onReset ();
-			layoutProgressBar ();
+			applyProgressBarSettings ();
 		}
 
-		void layoutProgressBar ()
+		void applyProgressBarSettings ()
 		{
 			if (headerView == null)
 				return;
@@ -263,21 +263,21 @@ namespace uk.co.senab.actionbarpulltorefresh.library
 		public void setProgressBarColor (int color)
 		{
 			progressBarColor = color;
-			layoutProgressBar ();
+			applyProgressBarSettings ();
 		}
 
 		[Jni ("setProgressBarHeight", "(I)V")]
 		public void setProgressBarHeight (int height)
 		{
 			progressBarHeight = height;
-			layoutProgressBar ();
+			applyProgressBarSettings ();
 		}
 
 		[Jni ("setProgressBarStyle", "(I)V")]
 		public void setProgressBarStyle (int style)
 		{
 			progressBarStyle = style;
-			layoutProgressBar ();
+			applyProgressBarSettings ();
 		}
 
 		[Jni ("setPullText", "(Ljava/lang/CharSequence;)V")]
