@@ -1,4 +1,4 @@
-// Replacement of the Java pull-to-refresh library that 001_PelvedorExternalActionBarPullToR binds
+// Replacement of the Java pull-to-refresh library that PullToRefresh binds
 // (uk.co.senab.actionbarpulltorefresh.library), written from the bindings' names, signatures and
 // comments: the setup wizard, the options, the header and its transformer, the view delegates, and
 // the pull logic that the layout's touch events drive.

@@ -1,4 +1,4 @@
-// Replacement of the Java progress bar library that 002_Java binds (fr.castorflex.android.smoothprogressbar),
+// Replacement of the Java progress bar library that SmoothProgressBar binds (fr.castorflex.android.smoothprogressbar),
 // written from the binding's names and signatures: the bar, its drawable with the settings it checks,
 // the progressive start and stop, and the app's callbacks. Nothing is drawn: there is no animation
 // clock, so a progressive stop ends at once.
