@@ -265,23 +265,23 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='uk.co.senab.actionbarpulltorefresh.library']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "debug";
+		public const string BuildType = "debug";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='uk.co.senab.actionbarpulltorefresh.library']/class[@name='BuildConfig']/field[@name='FLAVOR']"
 		[global::Android.Runtime.Register ("FLAVOR")]
-		public const string Flavor = (string) "";
+		public const string Flavor = "";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='uk.co.senab.actionbarpulltorefresh.library']/class[@name='BuildConfig']/field[@name='PACKAGE_NAME']"
 		[global::Android.Runtime.Register ("PACKAGE_NAME")]
-		public const string PackageName = (string) "uk.co.senab.actionbarpulltorefresh.library";
+		public const string PackageName = "uk.co.senab.actionbarpulltorefresh.library";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='uk.co.senab.actionbarpulltorefresh.library']/class[@name='BuildConfig']/field[@name='VERSION_CODE']"
 		[global::Android.Runtime.Register ("VERSION_CODE")]
-		public const int VersionCode = (int) -1;
+		public const int VersionCode = -1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='uk.co.senab.actionbarpulltorefresh.library']/class[@name='BuildConfig']/field[@name='VERSION_NAME']"
 		[global::Android.Runtime.Register ("VERSION_NAME")]
-		public const string VersionName = (string) "";
+		public const string VersionName = "";
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {

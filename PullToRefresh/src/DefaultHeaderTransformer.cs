@@ -9,11 +9,11 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library
 	public class DefaultHeaderTransformer : global::Pelvedor.External.ActionBarPullToRefresh.Library.HeaderTransformer {
 		// Metadata.xml XPath field reference: path="/api/package[@name='uk.co.senab.actionbarpulltorefresh.library']/class[@name='DefaultHeaderTransformer']/field[@name='PROGRESS_BAR_STYLE_INSIDE']"
 		[Register ("PROGRESS_BAR_STYLE_INSIDE")]
-		public const int ProgressBarStyleInside = (int) 0;
+		public const int ProgressBarStyleInside = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='uk.co.senab.actionbarpulltorefresh.library']/class[@name='DefaultHeaderTransformer']/field[@name='PROGRESS_BAR_STYLE_OUTSIDE']"
 		[Register ("PROGRESS_BAR_STYLE_OUTSIDE")]
-		public const int ProgressBarStyleOutside = (int) 1;
+		public const int ProgressBarStyleOutside = 1;
 	/// <summary>
 	/// This field caches the Java class reference once it has been looked up through FindClass, so
 	/// later uses skip the lookup.
@@ -430,7 +430,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library
 			global::Pelvedor.External.ActionBarPullToRefresh.Library.DefaultHeaderTransformer __this = global::Java.Lang.Object.GetObject<global::Pelvedor.External.ActionBarPullToRefresh.Library.DefaultHeaderTransformer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming CharSequence is wrapped without taking ownership. It may be null when
 			// Java passes null.
-			global::Java.Lang.ICharSequence p0 = (global::Java.Lang.ICharSequence)global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetPullText (p0);
 		}
 #pragma warning restore 0169
@@ -480,7 +480,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library
 		static void n_SetRefreshingText_Ljava_lang_CharSequence_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Pelvedor.External.ActionBarPullToRefresh.Library.DefaultHeaderTransformer __this = global::Java.Lang.Object.GetObject<global::Pelvedor.External.ActionBarPullToRefresh.Library.DefaultHeaderTransformer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.ICharSequence p0 = (global::Java.Lang.ICharSequence)global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetRefreshingText (p0);
 		}
 #pragma warning restore 0169
@@ -524,7 +524,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library
 		static void n_SetReleaseText_Ljava_lang_CharSequence_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Pelvedor.External.ActionBarPullToRefresh.Library.DefaultHeaderTransformer __this = global::Java.Lang.Object.GetObject<global::Pelvedor.External.ActionBarPullToRefresh.Library.DefaultHeaderTransformer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.ICharSequence p0 = (global::Java.Lang.ICharSequence)global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetReleaseText (p0);
 		}
 #pragma warning restore 0169

@@ -80,7 +80,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library {
 		/// </summary>
 		static IntPtr n_GetContextForInflater_Landroid_app_Activity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			Pelvedor.External.ActionBarPullToRefresh.Library.IEnvironmentDelegate __this = (Pelvedor.External.ActionBarPullToRefresh.Library.IEnvironmentDelegate) Java.Lang.Object.GetObject<Pelvedor.External.ActionBarPullToRefresh.Library.IEnvironmentDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			Pelvedor.External.ActionBarPullToRefresh.Library.IEnvironmentDelegate __this = Java.Lang.Object.GetObject<Pelvedor.External.ActionBarPullToRefresh.Library.IEnvironmentDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Android.App.Activity p0 = Java.Lang.Object.GetObject<Android.App.Activity> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The result is returned as a new local ref for the Java caller to own.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetContextForInflater (p0));

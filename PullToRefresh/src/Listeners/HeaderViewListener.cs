@@ -17,19 +17,19 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library.Listeners {
 		/// The header views are shown.
 		/// </summary>
 		[Register ("STATE_VISIBLE")]
-		public const int StateVisible = (int) 0;
+		public const int StateVisible = 0;
 
 		/// <summary>
 		/// The header views are showing, but the content view has been moved in order to reduce the height of the header.
 		/// </summary>
 		[Register ("STATE_MINIMIZED")]
-		public const int StateMinimized = (int) 1;
+		public const int StateMinimized = 1;
 
 		/// <summary>
 		/// The header views are hidden.
 		/// </summary>
 		[Register ("STATE_HIDDEN")]
-		public const int StateHidden = (int) 2;
+		public const int StateHidden = 2;
 
 		/// <summary>
 		/// The internal constructor stops outside code from deriving from or instantiating this

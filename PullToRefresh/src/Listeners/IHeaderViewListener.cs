@@ -78,7 +78,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library.Listeners {
 		/// </summary>
 		static void n_OnStateChanged_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
-			Pelvedor.External.ActionBarPullToRefresh.Library.Listeners.IHeaderViewListener __this = (Pelvedor.External.ActionBarPullToRefresh.Library.Listeners.IHeaderViewListener) Java.Lang.Object.GetObject<Pelvedor.External.ActionBarPullToRefresh.Library.Listeners.IHeaderViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			Pelvedor.External.ActionBarPullToRefresh.Library.Listeners.IHeaderViewListener __this = Java.Lang.Object.GetObject<Pelvedor.External.ActionBarPullToRefresh.Library.Listeners.IHeaderViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Android.Views.View p0 = Java.Lang.Object.GetObject<Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnStateChanged (p0, p1);
 		}

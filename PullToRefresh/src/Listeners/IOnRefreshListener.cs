@@ -78,7 +78,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library.Listeners {
 		/// </summary>
 		static void n_OnRefreshStarted_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			Pelvedor.External.ActionBarPullToRefresh.Library.Listeners.IOnRefreshListener __this = (Pelvedor.External.ActionBarPullToRefresh.Library.Listeners.IOnRefreshListener) Java.Lang.Object.GetObject<Pelvedor.External.ActionBarPullToRefresh.Library.Listeners.IOnRefreshListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			Pelvedor.External.ActionBarPullToRefresh.Library.Listeners.IOnRefreshListener __this = Java.Lang.Object.GetObject<Pelvedor.External.ActionBarPullToRefresh.Library.Listeners.IOnRefreshListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Android.Views.View p0 = Java.Lang.Object.GetObject<Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnRefreshStarted (p0);
 		}
