@@ -179,8 +179,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library
 			// The context is wrapped without taking ownership, because the reference belongs to
 			// the Java caller.
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Android.Graphics.Drawables.Drawable __ret = __this.GetActionBarBackground (p0);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.GetActionBarBackground (p0));
 		}
 #pragma warning restore 0169
 
@@ -212,8 +211,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library
 		{
 			global::Pelvedor.External.ActionBarPullToRefresh.Library.DefaultHeaderTransformer __this = global::Java.Lang.Object.GetObject<global::Pelvedor.External.ActionBarPullToRefresh.Library.DefaultHeaderTransformer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.GetActionBarSize (p0);
-			return __ret;
+			return __this.GetActionBarSize (p0);
 		}
 #pragma warning restore 0169
 
@@ -245,8 +243,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library
 		{
 			global::Pelvedor.External.ActionBarPullToRefresh.Library.DefaultHeaderTransformer __this = global::Java.Lang.Object.GetObject<global::Pelvedor.External.ActionBarPullToRefresh.Library.DefaultHeaderTransformer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.GetActionBarTitleStyle (p0);
-			return __ret;
+			return __this.GetActionBarTitleStyle (p0);
 		}
 #pragma warning restore 0169
 

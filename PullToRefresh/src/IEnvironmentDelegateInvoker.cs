@@ -83,8 +83,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library {
 			Pelvedor.External.ActionBarPullToRefresh.Library.IEnvironmentDelegate __this = Java.Lang.Object.GetObject<Pelvedor.External.ActionBarPullToRefresh.Library.IEnvironmentDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Android.App.Activity p0 = Java.Lang.Object.GetObject<Android.App.Activity> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The result is returned as a new local ref for the Java caller to own.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetContextForInflater (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetContextForInflater (p0));
 		}
 
 #pragma warning disable 0169

@@ -146,8 +146,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates
 		{
 			global::Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates.AbsListViewDelegate __this = global::Java.Lang.Object.GetObject<global::Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates.AbsListViewDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.IsReadyForPull (p0, p1, p2);
-			return __ret;
+			return __this.IsReadyForPull (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
@@ -248,8 +247,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates
 		{
 			global::Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates.IViewDelegate __this = global::Java.Lang.Object.GetObject<global::Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates.IViewDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.IsReadyForPull (p0, p1, p2);
-			return __ret;
+			return __this.IsReadyForPull (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
@@ -265,8 +263,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates
 
 			// The call is always virtual: this wrapper never stands for a managed subclass, so the
 			// Java object's own implementation is the one wanted.
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_isReadyForPull_Landroid_view_View_FF, new JValue (p0), new JValue (p1), new JValue (p2));
-			return __ret;
+			return JNIEnv.CallBooleanMethod  (Handle, id_isReadyForPull_Landroid_view_View_FF, new JValue (p0), new JValue (p1), new JValue (p2));
 		}
 
 	}
@@ -357,8 +354,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates
 		{
 			global::Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates.ScrollYDelegate __this = global::Java.Lang.Object.GetObject<global::Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates.ScrollYDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.IsReadyForPull (p0, p1, p2);
-			return __ret;
+			return __this.IsReadyForPull (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
@@ -466,8 +462,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates
 		{
 			global::Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates.WebViewDelegate __this = global::Java.Lang.Object.GetObject<global::Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates.WebViewDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.IsReadyForPull (p0, p1, p2);
-			return __ret;
+			return __this.IsReadyForPull (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
