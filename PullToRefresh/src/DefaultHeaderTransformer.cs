@@ -56,28 +56,25 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library
 			if (Handle != IntPtr.Zero)
 				return;
 
-			try {
-				// A managed subclass needs its own Java peer so that Java calls to overridden
-				// methods reach the managed overrides; creating it by the subclass type gives that
-				// peer instead of a plain DefaultHeaderTransformer.
-				if (GetType () != typeof (DefaultHeaderTransformer)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V"),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "()V");
-					return;
-				}
-
-				// The constructor ID is resolved only once and cached in a static field, which is
-				// shared by all instances.
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			// A managed subclass needs its own Java peer so that Java calls to overridden
+			// methods reach the managed overrides; creating it by the subclass type gives that
+			// peer instead of a plain DefaultHeaderTransformer.
+			if (GetType () != typeof (DefaultHeaderTransformer)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JNIEnv.StartCreateInstance (GetType (), "()V"),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-			} finally {
+				JNIEnv.FinishCreateInstance (Handle, "()V");
+				return;
 			}
+
+			// The constructor ID is resolved only once and cached in a static field, which is
+			// shared by all instances.
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		}
 
 		static Delegate cb_getHeaderView;
