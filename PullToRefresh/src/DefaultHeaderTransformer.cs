@@ -14,12 +14,12 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library
 		// Metadata.xml XPath field reference: path="/api/package[@name='uk.co.senab.actionbarpulltorefresh.library']/class[@name='DefaultHeaderTransformer']/field[@name='PROGRESS_BAR_STYLE_OUTSIDE']"
 		[Register ("PROGRESS_BAR_STYLE_OUTSIDE")]
 		public const int ProgressBarStyleOutside = 1;
-	/// <summary>
-	/// This field caches the Java class reference once it has been looked up through FindClass, so
-	/// later uses skip the lookup.
-	/// </summary>
-	internal 	static IntPtr java_class_handle;
-		internal static IntPtr class_ref {
+		/// <summary>
+		/// This field caches the Java class reference once it has been looked up through FindClass, so
+		/// later uses skip the lookup.
+		/// </summary>
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("uk/co/senab/actionbarpulltorefresh/library/DefaultHeaderTransformer", ref java_class_handle);
 			}

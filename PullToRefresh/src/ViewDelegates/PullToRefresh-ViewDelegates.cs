@@ -184,7 +184,7 @@ namespace Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates
 
 		IntPtr class_ref;
 
-		public static new global::Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates.IViewDelegate GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates.IViewDelegate GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Pelvedor.External.ActionBarPullToRefresh.Library.ViewDelegates.IViewDelegate> (handle, transfer);
 		}
