@@ -1,6 +1,7 @@
-// Stand-in for the Java side of the Android framework: the state of the classes that the jobs use
-// (contexts, views and touch dispatch, drawables, interpolators) and, in place of an app's compiled
-// resources, a small table of its theme and styles. No rendering, animation clock or window manager.
+// Stand-in for the Java side of the Android framework: the state of the classes that the bindings,
+// the example and the tests use (contexts, views and touch dispatch, drawables, interpolators) and, in
+// place of an app's compiled resources, a small table of its theme and styles. No rendering, animation
+// clock or window manager.
 using System.Collections.Generic;
 using System.Linq;
 using java.lang;
